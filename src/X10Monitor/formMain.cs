@@ -253,6 +253,8 @@ namespace X10Monitor
 
         private void formMain_Load(object sender, EventArgs e)
         {
+            X10cmd = new AHP();
+            X10cmd.AHPX10.RecvAction += AHPX10_RecvAction;
         }
     }
 }
