@@ -25,7 +25,7 @@ namespace ActiveHomeScriptLib
             {
                 throw new ArgumentException("Unknown action: " + action);
             }
-            string[] words = (command ?? "").ToString().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] words = command.ToString().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0 || !Regex.IsMatch(words[0], "^[a-p](1[0-6]|[1-9])$", RegexOptions.IgnoreCase))
             {
                 throw new ArgumentException("No module address: " + command);
